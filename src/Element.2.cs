@@ -7,13 +7,8 @@ namespace Crash2Editor
     /// Base record for one placed object in a scene: a type code, value, position and modifier, all
     /// kept as raw integers.
     /// </summary>
-    public class Element
+    public partial class Element
     {
-        public int ID;
-        public int Val;
-        public int X;
-        public int Y;
-        public int Mod;
         public Element(int id, int val, int x, int y, int mod)
         {
             ID = id;

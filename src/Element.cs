@@ -5,7 +5,7 @@ namespace Crash2Editor
     /// <summary>
     /// Plain level element placed at X, Y, with value and modifier.
     /// </summary>
-    public class Element
+    public partial class Element
     {
         public int ID;
         public int Val;
