@@ -16,9 +16,9 @@ namespace Crash2Editor
 			this.ID = id;
 			this.Name = name;
 			this.Levels = new Level[10];
-			this.LevelsOffset = 2160844;
+			this.LevelsOffset = (int)LevelHeaders.PrintsofPersia;
 		}
-		public byte[] GetByteArray(System.IO.BinaryReader reader)
+		public byte[] GetByteArray(BinaryReader reader)
         {
 			// Consumes four bytes but keeps only the first three; the fourth slot is zeroed so the
 			// result reads as a packed three-byte value.
