@@ -1,12 +1,12 @@
 namespace Crash2Editor
 {
+    /// <summary>
+    /// Values are the game's numeric entity codes, so some names share a value and one lookup
+    /// by number returns only one of them.
+    /// </summary>
     public enum EntityTypes
     {
         None = 0,
-        /// <summary>
-        /// Values are the game's numeric entity codes, so some names share a value and one lookup
-        /// by number returns only one of them.
-        /// </summary>
         MagicCarpet = 33,
         ExitPortal = 38,
         Bonus = 39,
